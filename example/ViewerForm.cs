@@ -5,7 +5,7 @@ namespace ezDICOMaxExample
 	using AxezDICOMax;
 	
 	
-	// A form with the ezDICOM viewer docked to fill it; opens the DICOM file named on the command line
+	// A form with the ezDICOM viewer docked to fill it; opens the DICOM file named on the command line, if any
 	public class ViewerForm : Form
 	{
 		private AxezDICOMX viewer;
@@ -27,6 +27,8 @@ namespace ezDICOMaxExample
 		
 		private void ViewerForm_Load(object sender, EventArgs e)
 		{
+			if (this.fileName == null)
+				return;
 			this.viewer.DCMfilename = this.fileName;
 			this.Text = this.viewer.DCMimageWid + " x " + this.viewer.DCMimageHt + " x " + this.viewer.DCMimageSlices;
 		}
@@ -39,7 +41,7 @@ namespace ezDICOMaxExample
 		[STAThread]
 		public static void Main(string[] args)
 		{
-			Application.Run(new ViewerForm(args[0]));
+			Application.Run(new ViewerForm(args.Length > 0 ? args[0] : null));
 		}
 	}
 }
