@@ -2,6 +2,8 @@ namespace AxezDICOMax.Tests
 {
 	using System;
 	using System.Collections.Generic;
+	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
 	using System.Windows.Forms;
 	using ezDICOMax;
 	using Xunit;
@@ -99,6 +101,53 @@ namespace AxezDICOMax.Tests
 
 			Assert.False(control.Enabled);
 			Assert.Equal(Control.DefaultFont, control.Font);
+		}
+
+		// The control's side of advising: one connection point, for IezDICOMXEvents, keeping its sinks by cookie.
+		private class ConnectionPoints : IConnectionPointContainer, IConnectionPoint
+		{
+			public Dictionary<int, IezDICOMXEvents> Sinks = new Dictionary<int, IezDICOMXEvents>();
+			private int lastCookie;
+
+			public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) { Assert.Equal(typeof(IezDICOMXEvents).GUID, riid); ppCP = this; }
+			public void Advise(object pUnkSink, out int pdwCookie) { pdwCookie = ++lastCookie; Sinks.Add(pdwCookie, (IezDICOMXEvents)pUnkSink); }
+			public void Unadvise(int dwCookie) { Assert.True(Sinks.Remove(dwCookie)); }
+			public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotImplementedException(); }
+			public void GetConnectionInterface(out Guid pIID) { throw new NotImplementedException(); }
+			public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { throw new NotImplementedException(); }
+			public void EnumConnections(out IEnumConnections ppEnum) { throw new NotImplementedException(); }
+		}
+
+		// As the runtime does when a handler is added to an event of an ezDICOMXClass: it makes the
+		// provider that ComEventInterfaceAttribute names over the control and adds the handler to it.
+		[Fact]
+		public void HandlersOfTheCoclassEventsGetTheirOwnEventsFromTheControlUntilRemoved()
+		{
+			ComEventInterfaceAttribute binding = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(IezDICOMXEvents_Event), typeof(ComEventInterfaceAttribute));
+			Assert.NotNull(binding);
+			Assert.Equal(typeof(IezDICOMXEvents), binding.SourceInterface);
+			ConnectionPoints control = new ConnectionPoints();
+			IezDICOMXEvents_Event events = (IezDICOMXEvents_Event)Activator.CreateInstance(binding.EventProvider, control);
+			List<string> seen = new List<string>();
+			ezDICOMax.IezDICOMXEvents_OnClickEventHandler click = () => seen.Add("click");
+			events.OnClick += click;
+			events.DCMmouseDown += (x, y, button, shift) => seen.Add("down " + x + " " + y);
+			events.OnKeyPress += (ref short key) => key = (short)'A';
+
+			short pressed = (short)'a';
+			foreach (IezDICOMXEvents sink in control.Sinks.Values)
+			{
+				sink.OnClick();
+				sink.DCMmouseDown(3, 4, 0, 0);
+				sink.OnKeyPress(ref pressed);
+			}
+			events.OnClick -= click;
+			foreach (IezDICOMXEvents sink in control.Sinks.Values)
+				sink.OnClick();
+
+			Assert.Equal(new[] { "click", "down 3 4" }, seen);
+			Assert.Equal((short)'A', pressed);
+			Assert.Equal(2, control.Sinks.Count);
 		}
 	}
 }

@@ -423,6 +423,7 @@ namespace ezDICOMax {
         void OnActivate();
     }
     
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IezDICOMXEvents), typeof(IezDICOMXEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public interface IezDICOMXEvents_Event {
         
@@ -447,6 +448,176 @@ namespace ezDICOMax {
         event IezDICOMXEvents_OnClickEventHandler OnClick;
         
         event IezDICOMXEvents_OnActivateEventHandler OnActivate;
+    }
+    
+    // What the runtime hands a handler of ezDICOMXClass's events to: each handler gets its own sink, advised on the control's IezDICOMXEvents connection point.
+    internal sealed class IezDICOMXEvents_EventProvider : IezDICOMXEvents_Event {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private System.Collections.Generic.List<IezDICOMXEvents_SinkHelper> m_aEventSinkHelpers = new System.Collections.Generic.List<IezDICOMXEvents_SinkHelper>();
+        
+        public IezDICOMXEvents_EventProvider(object pointContainer) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pointContainer));
+        }
+        
+        private void Advise(System.Delegate handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    System.Guid iid = typeof(IezDICOMXEvents).GUID;
+                    this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
+                }
+                IezDICOMXEvents_SinkHelper sink = new IezDICOMXEvents_SinkHelper(handler);
+                this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+                this.m_aEventSinkHelpers.Add(sink);
+            }
+        }
+        
+        private void Unadvise(System.Delegate handler) {
+            lock (this) {
+                int i = this.m_aEventSinkHelpers.FindIndex(sink => sink.m_Handler.Equals(handler));
+                if ((i >= 0)) {
+                    this.m_ConnectionPoint.Unadvise(this.m_aEventSinkHelpers[i].m_dwCookie);
+                    this.m_aEventSinkHelpers.RemoveAt(i);
+                }
+            }
+        }
+        
+        public event IezDICOMXEvents_DCMmouseUpEventHandler DCMmouseUp {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event IezDICOMXEvents_DCMmouseMoveEventHandler DCMmouseMove {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event IezDICOMXEvents_DCMmouseDownEventHandler DCMmouseDown {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event IezDICOMXEvents_OnPaintEventHandler OnPaint {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event IezDICOMXEvents_OnKeyPressEventHandler OnKeyPress {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event IezDICOMXEvents_OnDeactivateEventHandler OnDeactivate {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event IezDICOMXEvents_OnDestroyEventHandler OnDestroy {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event IezDICOMXEvents_OnDblClickEventHandler OnDblClick {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event IezDICOMXEvents_OnCreateEventHandler OnCreate {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event IezDICOMXEvents_OnClickEventHandler OnClick {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event IezDICOMXEvents_OnActivateEventHandler OnActivate {
+            add { this.Advise(value); }
+            remove { this.Unadvise(value); }
+        }
+    }
+    
+    // The sink of one handler: the control's call of that handler's event runs it, its other events are ignored.
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class IezDICOMXEvents_SinkHelper : IezDICOMXEvents {
+        
+        public int m_dwCookie;
+        
+        public System.Delegate m_Handler;
+        
+        public IezDICOMXEvents_SinkHelper(System.Delegate handler) {
+            this.m_Handler = handler;
+        }
+        
+        public void DCMmouseUp(int x, int y, int button, int shift) {
+            if ((this.m_Handler is IezDICOMXEvents_DCMmouseUpEventHandler handler)) {
+                handler(x, y, button, shift);
+            }
+        }
+        
+        public void DCMmouseMove(int x, int y, int button, int shift) {
+            if ((this.m_Handler is IezDICOMXEvents_DCMmouseMoveEventHandler handler)) {
+                handler(x, y, button, shift);
+            }
+        }
+        
+        public void DCMmouseDown(int x, int y, int button, int shift) {
+            if ((this.m_Handler is IezDICOMXEvents_DCMmouseDownEventHandler handler)) {
+                handler(x, y, button, shift);
+            }
+        }
+        
+        public void OnPaint() {
+            if ((this.m_Handler is IezDICOMXEvents_OnPaintEventHandler handler)) {
+                handler();
+            }
+        }
+        
+        public void OnKeyPress(ref short key) {
+            if ((this.m_Handler is IezDICOMXEvents_OnKeyPressEventHandler handler)) {
+                handler(ref key);
+            }
+        }
+        
+        public void OnDeactivate() {
+            if ((this.m_Handler is IezDICOMXEvents_OnDeactivateEventHandler handler)) {
+                handler();
+            }
+        }
+        
+        public void OnDestroy() {
+            if ((this.m_Handler is IezDICOMXEvents_OnDestroyEventHandler handler)) {
+                handler();
+            }
+        }
+        
+        public void OnDblClick() {
+            if ((this.m_Handler is IezDICOMXEvents_OnDblClickEventHandler handler)) {
+                handler();
+            }
+        }
+        
+        public void OnCreate() {
+            if ((this.m_Handler is IezDICOMXEvents_OnCreateEventHandler handler)) {
+                handler();
+            }
+        }
+        
+        public void OnClick() {
+            if ((this.m_Handler is IezDICOMXEvents_OnClickEventHandler handler)) {
+                handler();
+            }
+        }
+        
+        public void OnActivate() {
+            if ((this.m_Handler is IezDICOMXEvents_OnActivateEventHandler handler)) {
+                handler();
+            }
+        }
     }
     
     [System.Runtime.InteropServices.CoClassAttribute(typeof(ezDICOMXClass))]
