@@ -82,23 +82,19 @@ namespace AxezDICOMax
 		
 		public virtual void DCMmouseUp(int x, int y, int button, int shift)
 		{
-			IezDICOMXEvents_DCMmouseUpEvent e = new IezDICOMXEvents_DCMmouseUpEvent(x, y, button, shift);
-			parent.RaiseOnDCMmouseUp(parent, e);
+			parent.RaiseOnDCMmouseUp(parent, new IezDICOMXEvents_DCMmouseUpEvent(x, y, button, shift));
 		}
 		public virtual void DCMmouseMove(int x, int y, int button, int shift)
 		{
-			IezDICOMXEvents_DCMmouseMoveEvent e = new IezDICOMXEvents_DCMmouseMoveEvent(x, y, button, shift);
-			parent.RaiseOnDCMmouseMove(parent, e);
+			parent.RaiseOnDCMmouseMove(parent, new IezDICOMXEvents_DCMmouseMoveEvent(x, y, button, shift));
 		}
 		public virtual void DCMmouseDown(int x, int y, int button, int shift)
 		{
-			IezDICOMXEvents_DCMmouseDownEvent e = new IezDICOMXEvents_DCMmouseDownEvent(x, y, button, shift);
-			parent.RaiseOnDCMmouseDown(parent, e);
+			parent.RaiseOnDCMmouseDown(parent, new IezDICOMXEvents_DCMmouseDownEvent(x, y, button, shift));
 		}
 		public virtual void OnPaint()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnPaint(parent, e);
+			parent.RaiseOnOnPaint(parent, new System.EventArgs());
 		}
 		public virtual void OnKeyPress(ref short key)
 		{
@@ -108,33 +104,27 @@ namespace AxezDICOMax
 		}
 		public virtual void OnDeactivate()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnDeactivate(parent, e);
+			parent.RaiseOnOnDeactivate(parent, new System.EventArgs());
 		}
 		public virtual void OnDestroy()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnDestroy(parent, e);
+			parent.RaiseOnOnDestroy(parent, new System.EventArgs());
 		}
 		public virtual void OnDblClick()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnDblClick(parent, e);
+			parent.RaiseOnOnDblClick(parent, new System.EventArgs());
 		}
 		public virtual void OnCreate()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnCreate(parent, e);
+			parent.RaiseOnOnCreate(parent, new System.EventArgs());
 		}
 		public virtual void OnClick()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnClick(parent, e);
+			parent.RaiseOnOnClick(parent, new System.EventArgs());
 		}
 		public virtual void OnActivate()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnActivate(parent, e);
+			parent.RaiseOnOnActivate(parent, new System.EventArgs());
 		}
 	}
 	
